@@ -135,7 +135,7 @@ namespace FontMaster
         public const int BoldItalic2 = 801;
 
         // replicates CTL_CODE macro used in WinCE HAL calls
-        public uint CTL_CODE(
+        public static uint CTL_CODE(
             uint DeviceType,
             uint Function,
             uint Method,
@@ -146,7 +146,7 @@ namespace FontMaster
 
 
         // soft reset the PocketPC
-        private uint ResetPocketPC()
+        internal static uint ResetPocketPC()
         {
             uint ret = 0, dwTemp = 0;
             uint IOCTL_HAL_REBOOT = CTL_CODE(FILE_DEVICE_HAL, 15, METHOD_BUFFERED, FILE_ANY_ACCESS);
