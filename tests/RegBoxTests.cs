@@ -1,20 +1,20 @@
 using System.Linq;
 using System.Windows.Forms;
+using Microsoft.Win32;
 using OmniaRegBox;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
-public class RegBoxMenuTests
+public class RegBoxTests
 {
 	static readonly string[] All = { "chk_CamNoSnd", "chk_WndAni", "chk_MnuAni", "chk_WMDial", "chk_S2u2", "chk_Speaker",
 		"chk_SmsNotifi", "chk_NotifiBatt", "chk_BaseBat", "chk_Bluetooth", "chk_ClearType", "chk_FontCache", "chk_Gps",
 		"chk_Holiday", "chk_Line", "chk_Rotation", "chk_Scroll", "chk_SdCard", "chk_Touch", "chk_Warning", "chk_Wifi", "chk_Bell" };
 
-	static CheckBox Box(Form form, string name) => (CheckBox)form.Controls.Find(name, true).Single();
+	public RegBoxTests() => Phone.Factory();
 
-	// frmMain의 메뉴 항목을 그대로 누른다
-	static void Menu(Form form, string text) => form.Menu.MenuItems[0].MenuItems.Cast<MenuItem>().Single(m => m.Text == text).PerformClick();
+	static CheckBox Box(Form form, string name) => Phone.Find<CheckBox>(form, name);
 
 	[Fact]
 	public void AllSelectTicksEveryTweakButTheFontReset()
@@ -22,7 +22,7 @@ public class RegBoxMenuTests
 		using (var form = new frmMain())
 		{
 			Box(form, "chk_InitFont").Checked = true;
-			Menu(form, "전체선택");
+			Phone.Menu(form, "메뉴", "전체선택");
 			Assert.All(All, name => Assert.True(Box(form, name).Checked, name));
 			Assert.False(Box(form, "chk_InitFont").Checked);
 		}
@@ -33,8 +33,8 @@ public class RegBoxMenuTests
 	{
 		using (var form = new frmMain())
 		{
-			Menu(form, "전체선택");
-			Menu(form, "전체해제");
+			Phone.Menu(form, "메뉴", "전체선택");
+			Phone.Menu(form, "메뉴", "전체해제");
 			Assert.All(All.Where(n => n != "chk_Bell"), name => Assert.False(Box(form, name).Checked, name));
 			Assert.True(Box(form, "chk_Bell").Checked);
 		}
@@ -45,13 +45,63 @@ public class RegBoxMenuTests
 	{
 		using (var form = new frmMain())
 		{
-			Menu(form, "전체선택");
+			Phone.Menu(form, "메뉴", "전체선택");
 			Box(form, "chk_S2u2").Checked = false;
 			Box(form, "chk_S2u2").Enabled = false;
-			Menu(form, "권장선택");
+			Phone.Menu(form, "메뉴", "권장선택");
 			string[] recommended = { "chk_CamNoSnd", "chk_SmsNotifi", "chk_NotifiBatt", "chk_BaseBat", "chk_Bluetooth", "chk_ClearType",
 				"chk_FontCache", "chk_Holiday", "chk_Rotation", "chk_SdCard", "chk_Touch", "chk_Warning", "chk_Wifi", "chk_Bell" };
 			Assert.All(All, name => Assert.Equal(recommended.Contains(name), Box(form, name).Checked));
+		}
+	}
+
+	[Fact]
+	public void StartTicksTheTweaksThePhoneHolds()
+	{
+		Phone.Set(Registry.LocalMachine, @"Comm\TNETWLN1\Parms", "dot11SupportedRateMaskG", 8);
+		Phone.Set(Registry.CurrentUser, @"ControlPanel\Notifications\Default", "Options", 3);
+		Phone.Set(Registry.LocalMachine, @"Software\Microsoft\Shell", "NoClearType", 1);
+		using (var form = new frmMain())
+		{
+			form.Show();
+			Assert.Equal(new[] { "chk_SmsNotifi", "chk_Wifi" }, All.Where(n => Box(form, n).Checked));
+			Assert.True(Box(form, "chk_S2u2").Enabled);
+		}
+		Registry.CurrentUser.DeleteSubKeyTree(@"SoftWare\A_C\S2U2");
+		using (var form = new frmMain())
+		{
+			form.Show();
+			Assert.False(Box(form, "chk_S2u2").Enabled);
+		}
+	}
+
+	[Fact]
+	public void ApplyWritesTickedTweaksAndUndoesUnticked()
+	{
+		using (var form = new frmMain())
+		{
+			form.Show();
+			Box(form, "chk_Wifi").Checked = true;
+			Box(form, "chk_S2u2").Checked = true;
+			Phone.Menu(form, "메뉴", "적용");
+			Assert.Equal(8, Phone.Value(Registry.LocalMachine, @"Comm\TNETWLN1\Parms", "dot11SupportedRateMaskG"));
+			Assert.Equal(0, ((byte[])Phone.Value(Registry.CurrentUser, @"SoftWare\A_C\S2U2", "DisplayMode"))[0]);
+			Assert.Equal(16384, Phone.Value(Registry.LocalMachine, @"System\GDI\GLYPHCACHE", "limit"));
+
+			Box(form, "chk_Wifi").Checked = false;
+			Phone.Menu(form, "메뉴", "적용");
+			Assert.Null(Registry.LocalMachine.OpenSubKey(@"Comm\TNETWLN1"));
+		}
+	}
+
+	[Fact]
+	public void TickingABoxShowsItsHelpLine()
+	{
+		using (var form = new frmMain())
+		{
+			form.Show();
+			Box(form, "chk_Wifi").CheckState = CheckState.Checked;
+			Assert.Contains("802.11g", Phone.Find<Label>(form, "lbHelp").Text);
 		}
 	}
 }

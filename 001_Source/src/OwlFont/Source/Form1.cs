@@ -34,6 +34,7 @@ namespace FontMaster
 
         private Label lb_adjust_base;
         private ComboBox comBox_BaseFont;
+        private Button btn_BaseFontDlg;
         private Label lb_font_base;
         private Label lb_change_base;
         private Label lb_now_base;
@@ -628,7 +629,7 @@ namespace FontMaster
             
             RegistryKey key = Registry.LocalMachine;
 
-            RegistryKey tempkey = key.CreateSubKey(subkey);
+            RegistryKey tempkey = key.CreateSubKey(subkey.TrimStart('\\'));
             if (tempkey != null)
             { 
                 tempkey.SetValue(valueName,Value);  
@@ -641,7 +642,7 @@ namespace FontMaster
             
             RegistryKey key = Registry.LocalMachine;
 
-            RegistryKey tempkey = key.CreateSubKey(subkey);
+            RegistryKey tempkey = key.CreateSubKey(subkey.TrimStart('\\'));
             if (tempkey != null)
             {
                 tempkey.SetValue(valueName, Value);
@@ -654,7 +655,7 @@ namespace FontMaster
             
             RegistryKey key = Registry.LocalMachine;
 
-            RegistryKey tempkey = key.OpenSubKey(subkey);
+            RegistryKey tempkey = key.OpenSubKey(subkey.TrimStart('\\'));
             if (tempkey != null)
             {
                 if (tempkey.GetValue(valueName) != null)
@@ -678,7 +679,7 @@ namespace FontMaster
         public string regHKLMread(string subkey, string valueName)
         {                       // .Net에서 HKEY_LOCAL_MACHINE 레지스트리keys와 values 읽어오기
             RegistryKey key = Registry.LocalMachine;
-            RegistryKey tempkey = key.OpenSubKey(subkey);
+            RegistryKey tempkey = key.OpenSubKey(subkey.TrimStart('\\'));
             string readValue = "";
 
             if (tempkey != null)
@@ -1334,6 +1335,7 @@ namespace FontMaster
             this.lb_chView_base = new System.Windows.Forms.Label();
             this.lb_adjust_base = new System.Windows.Forms.Label();
             this.comBox_BaseFont = new System.Windows.Forms.ComboBox();
+            this.btn_BaseFontDlg = new System.Windows.Forms.Button();
             this.lb_view_base = new System.Windows.Forms.Label();
             this.lb_font_base = new System.Windows.Forms.Label();
             this.lb_change_base = new System.Windows.Forms.Label();
@@ -1476,6 +1478,7 @@ namespace FontMaster
             this.tab_Base.Controls.Add(this.lb_chView_base);
             this.tab_Base.Controls.Add(this.lb_adjust_base);
             this.tab_Base.Controls.Add(this.comBox_BaseFont);
+            this.tab_Base.Controls.Add(this.btn_BaseFontDlg);
             this.tab_Base.Controls.Add(this.lb_view_base);
             this.tab_Base.Controls.Add(this.lb_font_base);
             this.tab_Base.Controls.Add(this.lb_change_base);
@@ -1535,6 +1538,17 @@ namespace FontMaster
             this.comBox_BaseFont.Size = new System.Drawing.Size(215, 41);
             this.comBox_BaseFont.TabIndex = 9;
             this.comBox_BaseFont.SelectedIndexChanged += new System.EventHandler(this.comBox_BaseFont_SelectedIndexChanged);
+
+            //
+            // btn_BaseFontDlg
+            //
+            this.btn_BaseFontDlg.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular);
+            this.btn_BaseFontDlg.Location = new System.Drawing.Point(184, 150);
+            this.btn_BaseFontDlg.Name = "btn_BaseFontDlg";
+            this.btn_BaseFontDlg.Size = new System.Drawing.Size(64, 48);
+            this.btn_BaseFontDlg.TabIndex = 10;
+            this.btn_BaseFontDlg.Text = "...";
+            this.btn_BaseFontDlg.Click += new System.EventHandler(this.btn_BaseFontDlg_Click);
 
             //
             // lb_view_base
