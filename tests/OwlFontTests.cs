@@ -107,15 +107,15 @@ public class OwlFontTests
 			form.DetailAdjust();
 
 			Assert.Equal(Path.GetFullPath(@"\windows/NanumGothic.ttf") + ",나눔고딕", Hklm(@"Software\Microsoft\FontLink\SystemLink", "Tahoma"));
-			Assert.Equal(new object[] { "DejaVu Serif", 1200, 800, 0 }, Font(@"System\GDI\SYSFNT"));
-			Assert.Equal(new object[] { "Tahoma", 1000, 400, 1 }, Font(@"System\GWE\Menu\PopFnt"));
-			Assert.Equal(new object[] { "Tahoma", 900, 400, 0 }, Font(@"System\GWE\Menu\BarFnt"));
+			Assert.Equal(new object[] { "DejaVu Serif", 1200, 800, 0 }, FontValues(@"System\GDI\SYSFNT"));
+			Assert.Equal(new object[] { "Tahoma", 1000, 400, 1 }, FontValues(@"System\GWE\Menu\PopFnt"));
+			Assert.Equal(new object[] { "Tahoma", 900, 400, 0 }, FontValues(@"System\GWE\Menu\BarFnt"));
 			Assert.Equal("DejaVu Serif", Hklm(@"System\GDI\FontAlias", "굴림"));
 			Assert.Equal("삼성고딕체메세지", Hklm(@"System\GDI\FontAlias", "삼성고딕체메세지"));
 		}
 	}
 
-	static object[] Font(string key) => new[] { Hklm(key, "Nm"), Hklm(key, "Ht"), Hklm(key, "Wt"), Hklm(key, "It") };
+	static object[] FontValues(string key) => new[] { Hklm(key, "Nm"), Hklm(key, "Ht"), Hklm(key, "Wt"), Hklm(key, "It") };
 
 	[Fact]
 	public void TTFontNamesEachFileOfTheWindowsFolder()
