@@ -60,7 +60,9 @@ static class Phone
 			dup2((int)file.SafeFileHandle.DangerousGetHandle(), 1);
 		try { act(); }
 		finally { dup2(saved, 1); close(saved); }
-		return File.ReadAllText(path);
+		string output = File.ReadAllText(path);
+		File.Delete(path);
+		return output;
 	}
 
 	public static T Find<T>(Control form, string name) where T : Control => (T)form.Controls.Find(name, true).Single();
