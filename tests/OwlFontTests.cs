@@ -30,7 +30,10 @@ public class OwlFontTests
 			Assert.Equal("T*Omnia(M490)", Text(form, "lb_MyDevice"));
 			Assert.Equal("삼성 고딕체", Text(form, "lb_font_base"));
 			Assert.Equal("9pt", Text(form, "lb_size_system"));
-			Assert.Contains("DejaVu Sans", Phone.Find<ComboBox>(form, "comBox_BaseFont").Items.Cast<string>());
+			string[] fonts = Phone.Find<ComboBox>(form, "comBox_BaseFont").Items.Cast<string>().ToArray();
+			Assert.Equivalent(new[] { "Gulim", "DejaVu Sans", "DejaVu Serif", "나눔고딕" }, fonts, strict: true);
+			var files = new GetFontName.TTFont();
+			Assert.All(fonts.Skip(1), f => Assert.True(files.m_dic.ContainsKey(f), f));
 			Assert.True(form.Menu.MenuItems[0].Enabled);
 		}
 	}
@@ -96,7 +99,7 @@ public class OwlFontTests
 		using (var form = new Form1())
 		{
 			form.Show();
-			Choose(form, "comBox_BaseFont", "나눔고딕");
+			Assert.Equal("삼성 고딕체", Phone.Find<ComboBox>(form, "comBox_BaseFont").Text);
 			Choose(form, "comBox_System", "DejaVu Serif");
 			Choose(form, "comBox_SystemSize", "12pt");
 			Tick(form, "chkbox_Bold_System", true);
@@ -106,7 +109,7 @@ public class OwlFontTests
 			Choose(form, "comBox_Memo", "DejaVu Serif");
 			form.DetailAdjust();
 
-			Assert.Equal(Path.GetFullPath(@"\windows/NanumGothic.ttf") + ",나눔고딕", Hklm(@"Software\Microsoft\FontLink\SystemLink", "Tahoma"));
+			Assert.Equal(Path.GetFullPath(@"\windows/SamsungGothic_080926.ttf") + ",삼성 고딕체", Hklm(@"Software\Microsoft\FontLink\SystemLink", "Tahoma"));
 			Assert.Equal(new object[] { "DejaVu Serif", 1200, 800, 0 }, FontValues(@"System\GDI\SYSFNT"));
 			Assert.Equal(new object[] { "Tahoma", 1000, 400, 1 }, FontValues(@"System\GWE\Menu\PopFnt"));
 			Assert.Equal(new object[] { "Tahoma", 900, 400, 0 }, FontValues(@"System\GWE\Menu\BarFnt"));
