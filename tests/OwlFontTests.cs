@@ -36,6 +36,15 @@ public class OwlFontTests
 			Assert.All(fonts.Skip(1), f => Assert.True(files.m_dic.ContainsKey(f), f));
 			Assert.True(form.Menu.MenuItems[0].Enabled);
 		}
+		// A phone without a base font link starts on its system font, Tahoma
+		using (RegistryKey link = Registry.LocalMachine.OpenSubKey(@"Software\Microsoft\FontLink\SystemLink", true))
+			link.DeleteValue("Tahoma");
+		using (var form = new Form1())
+		{
+			form.Show();
+			Assert.Equal("Tahoma", Text(form, "lb_font_base"));
+			Assert.Equal("9pt", Text(form, "lb_size_system"));
+		}
 	}
 
 	[Fact]
@@ -90,6 +99,12 @@ public class OwlFontTests
 			form.FontReflesh();
 			Assert.Equal("DejaVu Sans", Text(form, "lb_font_base"));
 			Assert.Equal("DejaVu Sans", Text(form, "lb_font_system"));
+
+			// A font with no file in \windows keeps the current link
+			Choose(form, "comBox_BaseFont", "Arial");
+			form.Alladjust();
+			Assert.Equal(Path.GetFullPath(@"\windows/DejaVuSans.ttf") + ",DejaVu Sans", Hklm(@"Software\Microsoft\FontLink\SystemLink", "Tahoma"));
+			Assert.Equal("Arial", Hklm(@"System\GDI\SYSFNT", "Nm"));
 		}
 	}
 
@@ -129,6 +144,21 @@ public class OwlFontTests
 		Assert.Equal("나눔고딕", fonts.GetFontName(nanum));
 		Assert.False(fonts.m_dic.ContainsKey("NanumGothic"));
 		Assert.Equal("DejaVu Serif", fonts.GetFontName(Path.GetFullPath(@"\windows/DejaVuSerif.ttf")));
+
+		// A second file of one family, and a file that can't be read, pass over only themselves
+		byte[] broken = File.ReadAllBytes(@"\windows/SamsungGothic_080926.ttf");
+		broken[43] = 11;
+		File.WriteAllBytes(@"\windows/broken.ttf", broken);
+		File.Copy(@"\windows/SamsungGothic_080926.ttf", @"\windows/SamsungGothic_copy.ttf");
+		try
+		{
+			Assert.Equivalent(new[] { "DejaVu Sans", "DejaVu Serif", "삼성 고딕체", "나눔고딕" }, new GetFontName.TTFont().m_dic.Keys, strict: true);
+		}
+		finally
+		{
+			File.Delete(@"\windows/broken.ttf");
+			File.Delete(@"\windows/SamsungGothic_copy.ttf");
+		}
 	}
 
 	[Fact]

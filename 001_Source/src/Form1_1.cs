@@ -18,8 +18,12 @@ namespace GetFontName
 				FileInfo[] files = root.GetFiles("*.ttf");
 				foreach (FileInfo file in files)
 				{
-					string ttfName = this.GetFontNameFromFile(file.FullName);
-					this.m_dic.Add(ttfName, file.FullName);
+					try
+					{
+						string ttfName = this.GetFontNameFromFile(file.FullName);
+						this.m_dic.Add(ttfName, file.FullName);
+					}
+					catch (Exception) {}
 				}
 			}
 			catch (Exception) {}
@@ -44,7 +48,9 @@ namespace GetFontName
 			{
 				return null;
 			}
-			return this.m_dic[strFontName];
+			string strPath = null;
+			this.m_dic.TryGetValue(strFontName, out strPath);
+			return strPath;
 		}
 
 		/* <summary>

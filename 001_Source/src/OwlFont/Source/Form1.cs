@@ -191,7 +191,10 @@ namespace FontMaster
                 GetFontName.TTFont MyTTF = new GetFontName.TTFont();
                 String fileFont = MyTTF.GetFontPath(comBox_BaseFont.Text);
 
-                regHKLMAdjust(@"Software\Microsoft\FontLink\SystemLink", "Tahoma", fileFont + "," + comBox_BaseFont.Text);
+                if (fileFont != null)
+                {
+                    regHKLMAdjust(@"Software\Microsoft\FontLink\SystemLink", "Tahoma", fileFont + "," + comBox_BaseFont.Text);
+                }
             }
             
             //시스템폰트
@@ -230,7 +233,10 @@ namespace FontMaster
                 GetFontName.TTFont MyTTF = new GetFontName.TTFont();
                 String fileFont = MyTTF.GetFontPath(comBox_BaseFont.Text);
 
-                regHKLMAdjust(@"Software\Microsoft\FontLink\SystemLink", "Tahoma", fileFont + "," + comBox_BaseFont.Text);
+                if (fileFont != null)
+                {
+                    regHKLMAdjust(@"Software\Microsoft\FontLink\SystemLink", "Tahoma", fileFont + "," + comBox_BaseFont.Text);
+                }
             }
 
 
@@ -468,9 +474,12 @@ namespace FontMaster
             readValue = regHKLMread(@"\SOFTWARE\Microsoft\FontLink\SystemLink", "Tahoma");
             String[] folFont;
             folFont = readValue.Split(',');
-            lb_font_base.Text = folFont[1];
-            lb_font_base.Font = ConvertFont(folFont[1], 9, REGULAR);
-            lb_view_base.Font = ConvertFont(folFont[1], 9, REGULAR);
+            if (folFont.Length > 1)
+            {
+                lb_font_base.Text = folFont[1];
+            }
+            lb_font_base.Font = ConvertFont(lb_font_base.Text, 9, REGULAR);
+            lb_view_base.Font = ConvertFont(lb_font_base.Text, 9, REGULAR);
             comBox_BaseFont.Text = lb_font_base.Text;
             comBox_BasePath.Text = folFont[0];
 
@@ -664,16 +673,15 @@ namespace FontMaster
                     {
                         case RegistryValueKind.String:
                             lb.Text = tempkey.GetValue(valueName).ToString();
-                            tempkey.Close();
                             break;
                         case RegistryValueKind.DWord:
                             lb.Text = tempkey.GetValue(valueName).ToString();
-                            tempkey.Close();
                             break;
                         default:
                             break;
                     }
                 }
+                tempkey.Close();
             }
         }
         public string regHKLMread(string subkey, string valueName)
@@ -687,10 +695,8 @@ namespace FontMaster
                 if (tempkey.GetValue(valueName) != null)
                 {
                     readValue = Convert.ToString(tempkey.GetValue(valueName));
-
-
-                    tempkey.Close();
                 }
+                tempkey.Close();
             }
             return readValue;
         }
@@ -1215,7 +1221,9 @@ namespace FontMaster
                         key1.SetValue("굴림", "\\windows\\tahoma.ttf,Tahoma");
 
                         //FontAlias
-                        Registry.LocalMachine.CreateSubKey(@"System\GDI\FontAlias").SetValue("굴림", "굴림");
+                        RegistryKey key3 = Registry.LocalMachine.CreateSubKey(@"System\GDI\FontAlias");
+                        key3.SetValue("굴림", "굴림");
+                        key3.Close();
                         break;
                     default:
                         break;
