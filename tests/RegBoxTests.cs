@@ -78,19 +78,38 @@ public class RegBoxTests
 	[Fact]
 	public void ApplyWritesTickedTweaksAndUndoesUnticked()
 	{
+		Phone.Set(Registry.LocalMachine, @"Comm\TNETWLN1\Parms", "SSID", "home");
+		Phone.Set(Registry.LocalMachine, @"Drivers\TouchPanel", "DriverName", "touch.dll");
+		Phone.Set(Registry.LocalMachine, @"Software\OEM\Camera", "Quality", 2);
 		using (var form = new frmMain())
 		{
 			form.Show();
 			Box(form, "chk_Wifi").Checked = true;
+			Box(form, "chk_Touch").Checked = true;
 			Box(form, "chk_S2u2").Checked = true;
 			Phone.Menu(form, "메뉴", "적용");
 			Assert.Equal(8, Phone.Value(Registry.LocalMachine, @"Comm\TNETWLN1\Parms", "dot11SupportedRateMaskG"));
+			Assert.Equal(-1, Phone.Value(Registry.LocalMachine, @"Software\OEM\TFLOSettings", "FingerPressure"));
 			Assert.Equal(0, ((byte[])Phone.Value(Registry.CurrentUser, @"SoftWare\A_C\S2U2", "DisplayMode"))[0]);
 			Assert.Equal(16384, Phone.Value(Registry.LocalMachine, @"System\GDI\GLYPHCACHE", "limit"));
 
+			// Unticked: only the tweak's own values go, the adapter's and the touch driver's keys stay
 			Box(form, "chk_Wifi").Checked = false;
+			Box(form, "chk_Touch").Checked = false;
 			Phone.Menu(form, "메뉴", "적용");
-			Assert.Null(Registry.LocalMachine.OpenSubKey(@"Comm\TNETWLN1"));
+			Assert.Null(Phone.Value(Registry.LocalMachine, @"Comm\TNETWLN1\Parms", "dot11SupportedRateMaskG"));
+			Assert.Null(Phone.Value(Registry.LocalMachine, @"Drivers\TouchPanel", "PressureThreshold"));
+			Assert.Null(Phone.Value(Registry.LocalMachine, @"Software\OEM\TFLOSettings", "FingerPressure"));
+			Assert.Equal("home", Phone.Value(Registry.LocalMachine, @"Comm\TNETWLN1\Parms", "SSID"));
+			Assert.Equal("touch.dll", Phone.Value(Registry.LocalMachine, @"Drivers\TouchPanel", "DriverName"));
+			Assert.Equal(2, Phone.Value(Registry.LocalMachine, @"Software\OEM\Camera", "Quality"));
+
+			// S2U2 without its DisplayMode: the other tweaks are still written
+			using (RegistryKey s2u2 = Registry.CurrentUser.OpenSubKey(@"SoftWare\A_C\S2U2", true))
+				s2u2.DeleteValue("DisplayMode");
+			Box(form, "chk_Wifi").Checked = true;
+			Phone.Menu(form, "메뉴", "적용");
+			Assert.Equal(8, Phone.Value(Registry.LocalMachine, @"Comm\TNETWLN1\Parms", "dot11SupportedRateMaskG"));
 		}
 	}
 

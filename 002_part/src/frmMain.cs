@@ -589,6 +589,9 @@ namespace OmniaRegBox
 			hklmkey1.SetValue("굴림"		, @"\windows\tahoma.ttf,Tahoma"			 );		
 			hklmkey2.SetValue("Tahoma"	, "005c");
 			hklmkey3.DeleteSubKey("FontAlias", false );
+			hklmkey1.Close();
+			hklmkey2.Close();
+			hklmkey3.Close();
 
 		}
 
@@ -1178,8 +1181,11 @@ namespace OmniaRegBox
 				if( hkcukey != null )
 				{ 
 					byte[] data = (byte[])hkcukey.GetValue( "DisplayMode" );
-					data[0] = 0; //RawBuffer 모드로 설정해준다.
-					hkcukey.SetValue( "DisplayMode", data );
+					if( data != null )
+					{
+						data[0] = 0; //RawBuffer 모드로 설정해준다.
+						hkcukey.SetValue( "DisplayMode", data );
+					}
 					hkcukey.Close();
 				}
 			}
@@ -1189,8 +1195,11 @@ namespace OmniaRegBox
 				if( hkcukey2 != null )
 				{ 
 					byte[] data = (byte[])hkcukey2.GetValue( "DisplayMode" );
-					data[0] = 1;
-					hkcukey2.SetValue( "DisplayMode", data );
+					if( data != null )
+					{
+						data[0] = 1;
+						hkcukey2.SetValue( "DisplayMode", data );
+					}
 					hkcukey2.Close();
 				}
 			}
@@ -1205,14 +1214,15 @@ namespace OmniaRegBox
 			regHKCUAdjust1(chk_SmsNotifi, "ControlPanel\\Notifications\\Default", "Options", 3 , 13 );
 			regHKCUAdjust1(chk_NotifiBatt, "ControlPanel\\Notifications\\{A877D663-239C-47a7-9304-0D347F580408}" , 
 				"" , "배터리 부족 경고" , "" );
-			regHKLMAdjust2( chk_Touch, "Drivers\\TouchPanel", "PressureThreshold", -1 , "Drivers\\TouchPanel", "Software\\OEM\\TFLOSettings", "FingerPressure", -1 , "Software\\OEM" );
+			regHKLMAdjust1( chk_Touch, "Drivers\\TouchPanel", "PressureThreshold", -1 );
+			regHKLMAdjust1( chk_Touch, "Software\\OEM\\TFLOSettings", "FingerPressure", -1 );
 
 			//튜닝
 			if ( chk_Bell.Checked == true ) // 벨선택작동
 			{
 				regHKLMAdjust3( chk_Bell, "Software\\Microsoft\\Shell\\Extensions\\RingTones".ToString(),"MP3" , "DCF" , "MMF" );
 			}
-			regHKLMAdjust1( chk_Wifi, "Comm\\TNETWLN1\\Parms", "dot11SupportedRateMaskG", 8, "Comm\\TNETWLN1" );
+			regHKLMAdjust1( chk_Wifi, "Comm\\TNETWLN1\\Parms", "dot11SupportedRateMaskG", 8 );
 			regHKLMAdjust1( chk_Warning, "Security\\Policies\\Policies", "0000101a", 1 , 0 );
 			regHKLMAdjust1( chk_BaseBat, "Software\\Microsoft\\Shell", "ShowTitleBarClock", 0 , 1 );
 			regHKLMAdjust1( chk_ClearType , "Software\\Microsoft\\Shell", "NoClearType", 0 , 1 );
