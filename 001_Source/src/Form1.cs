@@ -470,7 +470,6 @@ namespace FontMaster
             string readValue = "";
             int tempInt = 9;
             int styleInt = REGULAR;
-            System.Drawing.Font aFont = new Font(lb_font_base.Text, 9, FontStyle.Regular);
             readValue = regHKLMread(@"\SOFTWARE\Microsoft\FontLink\SystemLink", "Tahoma");
             String[] folFont;
             folFont = readValue.Split(',');
@@ -1273,7 +1272,7 @@ namespace FontMaster
 
                     case "X-Peria(X1)":
                         key6.SetValue("Wt", REGULAR);
-                        key6.SetValue("Ht", BOLD2);
+                        key6.SetValue("Ht", 800);
                         key6.SetValue("It", 0);
                         key6.SetValue("Cs", 0);
                         key6.SetValue("HtInPts", 1);
