@@ -914,14 +914,14 @@ namespace OmniaRegBox
 
 		public void regHKCUreadCam1(CheckBox chkBox, string subkey,  string valueName , int trueValue)	
 		{
-			RegistryKey Regxkey = Registry.CurrentUser.OpenSubKey( subkey );		
-			if( Regxkey != null && Regxkey.GetValue( valueName ) != null )
+			RegistryKey hkcukey = Registry.CurrentUser.OpenSubKey( subkey );		
+			if( hkcukey != null && hkcukey.GetValue( valueName ) != null )
 				// 2조건 만족시 체크박스 로딩...
 			{
-				if( (int)(Regxkey.GetValue( valueName)) >= trueValue ) //권장 찍히는값..9,10,11,,,
+				if( (int)(hkcukey.GetValue( valueName)) >= trueValue ) //권장 찍히는값..9,10,11,,,
 				{
 					chkBox.Checked = true;
-					Regxkey.Close();			
+					hkcukey.Close();			
 				}
 				else
 				{
@@ -932,14 +932,14 @@ namespace OmniaRegBox
 
 		public void regHKCUread1(CheckBox chkBox, string subkey,  string valueName , int trueValue)	
 		{
-			RegistryKey Regxkey = Registry.CurrentUser.OpenSubKey( subkey );		
-			if( Regxkey != null && Regxkey.GetValue( valueName ) != null )
+			RegistryKey hkcukey = Registry.CurrentUser.OpenSubKey( subkey );		
+			if( hkcukey != null && hkcukey.GetValue( valueName ) != null )
 				// 2조건 만족시 체크박스 로딩...
 			{
-				if( (int)(Regxkey.GetValue( valueName)) == trueValue )
+				if( (int)(hkcukey.GetValue( valueName)) == trueValue )
 				{
 					chkBox.Checked = true;
-					Regxkey.Close();			
+					hkcukey.Close();			
 				}
 				else
 				{
@@ -1135,7 +1135,7 @@ namespace OmniaRegBox
 			regHKLMread2( chk_Touch,     "Drivers\\TouchPanel", "PressureThreshold", -1 , "Software\\OEM\\TFLOSettings", "FingerPressure", -1 );
 
 			//튜닝
-			regHKLMread3( chk_Bell,      "Software\\Microsoft\\Shell\\Extensions\\RingTones".ToString(),"MP3" , "DCF" , "MMF" );
+			regHKLMread3( chk_Bell,      "Software\\Microsoft\\Shell\\Extensions\\RingTones","MP3" , "DCF" , "MMF" );
 			regHKLMread1( chk_Wifi,      "Comm\\TNETWLN1\\Parms"	, "dot11SupportedRateMaskG", 8 );
 			regHKLMread1( chk_Scroll, "Software\\Microsoft\\Today\\Items\\Samsung Today", "Type", 5  );
 			regHKLMread1( chk_ClearType , "Software\\Microsoft\\Shell"	, "NoClearType", 0  );
@@ -1220,7 +1220,7 @@ namespace OmniaRegBox
 			//튜닝
 			if ( chk_Bell.Checked == true ) // 벨선택작동
 			{
-				regHKLMAdjust3( chk_Bell, "Software\\Microsoft\\Shell\\Extensions\\RingTones".ToString(),"MP3" , "DCF" , "MMF" );
+				regHKLMAdjust3( chk_Bell, "Software\\Microsoft\\Shell\\Extensions\\RingTones","MP3" , "DCF" , "MMF" );
 			}
 			regHKLMAdjust1( chk_Wifi, "Comm\\TNETWLN1\\Parms", "dot11SupportedRateMaskG", 8 );
 			regHKLMAdjust1( chk_Warning, "Security\\Policies\\Policies", "0000101a", 1 , 0 );
